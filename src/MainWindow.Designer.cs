@@ -2078,7 +2078,7 @@ namespace VibSlideRule
             wwwalvatocomToolStripMenuItem.ShortcutKeys = Keys.F2;
             wwwalvatocomToolStripMenuItem.Size = new Size(185, 22);
             wwwalvatocomToolStripMenuItem.Text = "www.alvato.example";
-            wwwalvatocomToolStripMenuItem.Click += OpenAlvaTopage;
+            wwwalvatocomToolStripMenuItem.Click += OpenCALDAZAHomepage;
 
             revisionHistoryToolStripMenuItem.Name = "revisionHistoryToolStripMenuItem";
             revisionHistoryToolStripMenuItem.Size = new Size(185, 22);

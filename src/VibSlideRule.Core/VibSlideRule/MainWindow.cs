@@ -16,6 +16,8 @@ namespace VibSlideRule
 	{
 		private const double Gravity = 9.80665;
 		private const double G2 = 96.17038422249999;
+		private const double MetersToInch = 39.3700787;
+		private const double PoundToKg = 0.45359237;
 		private const int DefaultOctaveResolution = 48;
 		private ConversionBox conversionBoxAcceleration;
 
@@ -73,7 +75,7 @@ namespace VibSlideRule
 		private Slider sliderPSD;
 		private Slider sliderFmin;
 		private Slider sliderFmax;
-		private ToolStripMenuItem wwwmpihomecomToolStripMenuItem;
+		private ToolStripMenuItem wwwalvatocomToolStripMenuItem;
 		private ToolStripMenuItem aboutToolStripMenuItem;
 		private TabPage Gain;
 		private TabPage Error;
