@@ -58,6 +58,7 @@ namespace VibSlideRule
 
         private void DataGridViewPSD_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
+            DataGridView dataGridViewPSD = (DataGridView)sender; // the PSD or the FDS table, both show dtPSD
             double val = 1;
             if (dataGridViewPSD.CurrentCell.EditedFormattedValue.ToString() != "" && dataGridViewPSD.CurrentCell.EditedFormattedValue != DBNull.Value)
             {
@@ -92,6 +93,7 @@ namespace VibSlideRule
 
         private void DataGridViewPSD_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
+            DataGridView dataGridViewPSD = (DataGridView)sender; // the PSD or the FDS table, both show dtPSD
             if (dataGridViewPSD.CurrentCell.ColumnIndex == 0 && !dataGridViewPSD.CurrentRow.IsNewRow) //If entry in "Frequency" column
             {
                 foreach (DataGridViewRow row in dataGridViewPSD.Rows)
@@ -314,10 +316,10 @@ namespace VibSlideRule
                     {
                         if (foundFirst)
                         {
-                            minFfound = Convert.ToDouble(dataGridViewPSD.Rows[0].Cells[0].Value);
-                            minPSDfound = Convert.ToDouble(dataGridViewPSD.Rows[0].Cells[1].Value);
-                            maxFfound = Convert.ToDouble(dataGridViewPSD.Rows[0].Cells[0].Value);
-                            maxPSDfound = Convert.ToDouble(dataGridViewPSD.Rows[0].Cells[1].Value);
+                            minFfound = Convert.ToDouble(dataGridViewPSD.Rows[i].Cells[0].Value);
+                            minPSDfound = Convert.ToDouble(dataGridViewPSD.Rows[i].Cells[1].Value);
+                            maxFfound = Convert.ToDouble(dataGridViewPSD.Rows[i].Cells[0].Value);
+                            maxPSDfound = Convert.ToDouble(dataGridViewPSD.Rows[i].Cells[1].Value);
                             foundFirst = false;
                         }
                         else
