@@ -264,12 +264,13 @@ namespace VibSlideRule
         /// </summary>
         private double GetPSDAtFrequency(double fn)
         {
-            for (int i = 0; i < this.dtPSD.Rows.Count - 1; i++)
+            List<DataRow> rows = this.dtPSD.Rows.Cast<DataRow>().Where(r => r[0] != DBNull.Value && r[1] != DBNull.Value).OrderBy(r => Convert.ToDouble(r[0])).ToList();
+            for (int i = 0; i < rows.Count - 1; i++)
             {
-                double f1 = Convert.ToDouble(this.dtPSD.Rows[i][0]);
-                double f2 = Convert.ToDouble(this.dtPSD.Rows[i + 1][0]);
-                double psd1 = Convert.ToDouble(this.dtPSD.Rows[i][1]);
-                double psd2 = Convert.ToDouble(this.dtPSD.Rows[i + 1][1]);
+                double f1 = Convert.ToDouble(rows[i][0]);
+                double f2 = Convert.ToDouble(rows[i + 1][0]);
+                double psd1 = Convert.ToDouble(rows[i][1]);
+                double psd2 = Convert.ToDouble(rows[i + 1][1]);
 
                 if (fn >= f1 && fn <= f2)
                 {
@@ -347,6 +348,9 @@ namespace VibSlideRule
 
             foreach (DataRow row in this.dtPSD.Rows)
             {
+                if (row[0] == DBNull.Value)
+                    continue;
+
                 double f = Convert.ToDouble(row[0]);
                 if (!freqList.Contains(f))
                     freqList.Add(f);
