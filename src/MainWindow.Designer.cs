@@ -795,6 +795,7 @@ namespace VibSlideRule
             buttonExport.TabIndex = 3;
             buttonExport.Text = "Export data...";
             buttonExport.UseVisualStyleBackColor = true;
+            buttonExport.Click += ButtonExport_Click;
 
             groupBoxPSDAxis.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             groupBoxPSDAxis.Controls.Add(radioButtonPSDLin);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
@@ -435,6 +436,21 @@ namespace VibSlideRule
             UpdateChart();
         }
 
+
+        private void ButtonExport_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog { Filter = "Text files (*.txt)|*.txt|CSV files (*.csv)|*.csv" })
+            {
+                if (dialog.ShowDialog(this) != DialogResult.OK)
+                    return;
+
+                // PSD profile in frequency order: header line, then frequency;PSD
+                var lines = new List<string> { dataGridViewPSD.Columns[0].HeaderText + ";" + dataGridViewPSD.Columns[1].HeaderText };
+                foreach (DataRow row in dtPSD.Select("", "Frequency ASC"))
+                    lines.Add(row[0] + ";" + row[1]);
+                File.WriteAllLines(dialog.FileName, lines);
+            }
+        }
 
         private void DeleteAllRows_Click(object sender, EventArgs e)
         {
