@@ -37,13 +37,37 @@ namespace VibSlideRule.Tests
         }
 
         /// <summary>
-        /// Types text into a slider's text box and presses Enter.
+        /// Types text into a text box and presses Enter.
         /// </summary>
-        public static void Type(Slider slider, string text)
+        public static void Type(TextBox textBox, string text)
         {
-            var textBox = Get<TextBox>(slider, "textBox");
             textBox.Text = text;
             Raise(textBox, "OnKeyDown", new KeyEventArgs(Keys.Return));
+        }
+
+        public static void Type(Slider slider, string text)
+        {
+            Type(Get<TextBox>(slider, "textBox"), text);
+        }
+
+        public static bool KeyRefused(TextBox textBox, char key)
+        {
+            var e = new KeyPressEventArgs(key);
+            Raise(textBox, "OnKeyPress", e);
+            return e.Handled;
+        }
+
+        public static string Title(Slider slider)
+        {
+            return Get<GroupBox>(slider, "groupBox").Text;
+        }
+
+        /// <summary>
+        /// Equal to nine significant digits.
+        /// </summary>
+        public static void Near(double expected, double actual)
+        {
+            Assert.InRange(actual, expected - Math.Abs(expected) * 1e-9, expected + Math.Abs(expected) * 1e-9);
         }
 
         public static string Shown(Slider slider)
@@ -70,6 +94,59 @@ namespace VibSlideRule.Tests
         {
             Get<TabControl>(window, "tabPageFDS").SelectedIndex = index;
             Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Shows a tab and one of the two PSD tables. Mono's grids keep a pending new row after the table was
+        /// emptied and filled again, and fail when the current cell leaves it: cancel that edit first, as Esc does.
+        /// </summary>
+        public static DataGridView OpenTable(MainWindow window, int tab, string grid)
+        {
+            SelectTab(window, tab);
+            foreach (string name in new[] { "dataGridViewPSD", "dataGridView2" })
+            {
+                var table = Get<DataGridView>(window, name);
+                table.BindingContext[table.DataSource].CancelCurrentEdit();
+            }
+            Application.DoEvents();
+            return Get<DataGridView>(window, grid);
+        }
+
+        /// <summary>
+        /// Types text into a table cell and moves on to another cell; returns the text of a message box shown meanwhile.
+        /// </summary>
+        public static string EditCell(DataGridView grid, int row, int column, string text)
+        {
+            grid.Focus();
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            string message = MessageBoxText(() => grid.CurrentCell = grid.Rows[row == 0 ? 1 : 0].Cells[column]);
+            if (grid.IsCurrentCellInEditMode)
+                grid.CancelEdit(); // Esc after a refused value
+            return message;
+        }
+
+        /// <summary>
+        /// Answers the next file dialog with a file name, or cancels it when the name is null.
+        /// </summary>
+        public static void AnswerFileDialog(string fileName, Action action)
+        {
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Save As");
+                    if (dialog == null)
+                        return;
+                    timer.Stop();
+                    if (fileName != null)
+                        dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
+                    dialog.Controls.OfType<Button>().First(b => b.Text == (fileName == null ? "Cancel" : "Save")).PerformClick();
+                };
+                timer.Start();
+                action();
+            }
         }
 
         /// <summary>
