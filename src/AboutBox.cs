@@ -23,7 +23,7 @@ namespace VibSlideRule
                 TextAlign = ContentAlignment.MiddleCenter,
                 Bounds = new Rectangle(10, 10, 300, 75)
             };
-            var buttonOK = new Button { Text = "OK", DialogResult = DialogResult.OK, Bounds = new Rectangle(122, 95, 75, 23) };
+            var buttonOK = new Button { Text = "OK", Bounds = new Rectangle(122, 95, 75, 23) };
             buttonOK.Click += (s, e) => Close();
             AcceptButton = buttonOK;
             Controls.Add(labelInfo);

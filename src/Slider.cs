@@ -34,7 +34,6 @@ namespace VibSlideRule
 
         public Slider()
         {
-            trackBar.Minimum = 0;
             trackBar.Maximum = Steps;
             trackBar.TickFrequency = Steps / 10;
             trackBar.ValueChanged += TrackBar_ValueChanged;

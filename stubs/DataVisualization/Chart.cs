@@ -2,6 +2,7 @@
 // Mono's own assembly is an empty shell and no served package holds a working one, so this plain
 // replacement keeps what VibSlideRule puts into its charts and paints each series as a line.
 // It holds only the members VibSlideRule calls.
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
@@ -12,7 +13,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 {
     public enum SeriesChartType { Line, Range }
 
-    public enum MarkerStyle { None, Circle }
+    public enum MarkerStyle { Circle }
 
     public class ChartElementCollection<T> : Collection<T>
     {
@@ -198,7 +199,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             private readonly bool log;
             public readonly double Min, Max;
 
-            public AxisRange(Axis axis, System.Collections.Generic.IEnumerable<double> values)
+            public AxisRange(Axis axis, IEnumerable<double> values)
             {
                 log = axis.IsLogarithmic;
                 var usable = values.Where(Holds).ToList();
