@@ -97,18 +97,11 @@ namespace VibSlideRule.Tests
         }
 
         /// <summary>
-        /// Shows a tab and one of the two PSD tables. Mono's grids keep a pending new row after the table was
-        /// emptied and filled again, and fail when the current cell leaves it: cancel that edit first, as Esc does.
+        /// Shows a tab and returns its table.
         /// </summary>
         public static DataGridView OpenTable(MainWindow window, int tab, string grid)
         {
             SelectTab(window, tab);
-            foreach (string name in new[] { "dataGridViewPSD", "dataGridView2" })
-            {
-                var table = Get<DataGridView>(window, name);
-                table.BindingContext[table.DataSource].CancelCurrentEdit();
-            }
-            Application.DoEvents();
             return Get<DataGridView>(window, grid);
         }
 

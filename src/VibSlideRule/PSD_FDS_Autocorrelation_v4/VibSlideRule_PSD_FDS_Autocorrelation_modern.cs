@@ -725,6 +725,7 @@ namespace VibSlideRule
             dtPSD.Rows.Add(2500, 0.02);
             // Sort DataTable
             dtPSD.DefaultView.Sort = "Frequency ASC";
+            dataGridView2.BindingContext[dtPSD].CancelCurrentEdit(); // Mono's grid keeps the new row it entered while the table was empty
         }
     }
 }
