@@ -275,7 +275,7 @@ namespace VibSlideRule
                             }
                             else if (radioButtonSawTooth.Checked)
                             {
-                                sliderCollection[2, 1].SetValue(sliderCollection[2, 2].realValue / sliderCollection[2, 0].realValue / 2);
+                                sliderCollection[2, 1].SetValue(sliderCollection[2, 2].realValue / sliderCollection[2, 0].realValue * 2);
                             }
                             else if (radioButtonRectangle.Checked)
                             {
@@ -294,7 +294,7 @@ namespace VibSlideRule
                             }
                             else if (radioButtonSawTooth.Checked)
                             {
-                                sliderCollection[2, 0].SetValue(sliderCollection[2, 2].realValue / sliderCollection[2, 1].realValue / 2);
+                                sliderCollection[2, 0].SetValue(sliderCollection[2, 2].realValue / sliderCollection[2, 1].realValue * 2);
                             }
                             else if (radioButtonRectangle.Checked)
                             {
@@ -427,9 +427,49 @@ namespace VibSlideRule
                             sliderCollection[4, 1].SetValue((sliderCollection[4, 2].realValue) / 100 * sliderCollection[4, 0].realValue + sliderCollection[4, 0].realValue);
                             sliderCollection[4, 3].SetValue(10 * Math.Log10(sliderCollection[4, 1].realValue / sliderCollection[4, 0].realValue));
                             break;
+                        case "03":
+                            sliderCollection[4, 1].SetValue(sliderCollection[4, 0].realValue * Math.Pow(10, (sliderCollection[4, 3].realValue / 10)));
+                            sliderCollection[4, 2].SetValue((sliderCollection[4, 1].realValue - sliderCollection[4, 0].realValue) / sliderCollection[4, 0].realValue * 100);
+                            break;
                         case "12":
                             sliderCollection[4, 0].SetValue(sliderCollection[4, 1].realValue / ((sliderCollection[4, 2].realValue) / 100 + 1));
                             sliderCollection[4, 3].SetValue(10 * Math.Log10(sliderCollection[4, 1].realValue / sliderCollection[4, 0].realValue));
+                            break;
+                        case "13":
+                            sliderCollection[4, 0].SetValue(sliderCollection[4, 1].realValue / Math.Pow(10, (sliderCollection[4, 3].realValue / 10)));
+                            sliderCollection[4, 2].SetValue((sliderCollection[4, 1].realValue - sliderCollection[4, 0].realValue) / sliderCollection[4, 0].realValue * 100);
+                            break;
+                        case "23":
+                            if (tb.number == 2)
+                            {
+                                sliderCollection[4, 3].SetValue(10 * Math.Log10((sliderCollection[4, 2].realValue) / 100 + 1));
+                            }
+                            else if (tb.number == 3)
+                            {
+                                sliderCollection[4, 2].SetValue((Math.Pow(10, (sliderCollection[4, 3].realValue / 10)) - 1) * 100);
+                            }
+                            if (secondToLastSlider[4] < 2)
+                            {
+                                if (secondToLastSlider[4] == 0)
+                                {
+                                    sliderCollection[4, 1].SetValue((sliderCollection[4, 2].realValue) / 100 * sliderCollection[4, 0].realValue + sliderCollection[4, 0].realValue);
+                                }
+                                else if (secondToLastSlider[4] == 1)
+                                {
+                                    sliderCollection[4, 0].SetValue(sliderCollection[4, 1].realValue / ((sliderCollection[4, 2].realValue) / 100 + 1));
+                                }
+                            }
+                            else if (thirdToLastSlider[4] < 2)
+                            {
+                                if (thirdToLastSlider[4] == 0)
+                                {
+                                    sliderCollection[4, 1].SetValue((sliderCollection[4, 2].realValue) / 100 * sliderCollection[4, 0].realValue + sliderCollection[4, 0].realValue);
+                                }
+                                else if (thirdToLastSlider[4] == 1)
+                                {
+                                    sliderCollection[4, 0].SetValue(sliderCollection[4, 1].realValue / ((sliderCollection[4, 2].realValue) / 100 + 1));
+                                }
+                            }
                             break;
                     }
                     break;

@@ -64,7 +64,7 @@ namespace VibSlideRule.Tests
         }
 
         [Fact]
-        public void Shock_HalfSineVelocityChange_TrapezoidShowsItsEdges()
+        public void Shock_HalfSineVelocityChange_TrapezoidShowsItsEdges_SawtoothWorkedBackwards()
         {
             using (MainWindow window = Gui.Start())
             {
@@ -80,6 +80,13 @@ namespace VibSlideRule.Tests
                 Assert.True(leading.Visible);
                 Assert.True(Gui.Get<Slider>(window, "sliderTrailingEdge").Visible);
                 Gui.Near((0.020 - 0.005) * 100, s[2, 2].realValue); // edges of 5 ms each
+
+                Gui.Get<RadioButton>(window, "radioButtonSawTooth").PerformClick();
+                Gui.Near(0.020 * 100 / 2, s[2, 2].realValue);
+                Gui.Type(s[2, 2], "5");
+                Gui.Near(5 / 0.020 * 2, s[2, 1].realValue);
+                Gui.Type(s[2, 1], "1000");
+                Gui.Near(5.0 / 1000 * 2, s[2, 0].realValue);
             }
         }
 
@@ -121,7 +128,7 @@ namespace VibSlideRule.Tests
         }
 
         [Fact]
-        public void Error_PercentAndDecibel()
+        public void Error_PercentAndDecibel_DecibelMovesTheOthers()
         {
             using (MainWindow window = Gui.Start())
             {
@@ -131,6 +138,21 @@ namespace VibSlideRule.Tests
 
                 Gui.Near(25, s[4, 2].realValue);
                 Assert.Equal((20 * Math.Log10(1.25)).ToString("G5"), Gui.Shown(s[4, 3]));
+
+                double ratio = Math.Pow(10, 0.3); // 6 dB amplitude
+                Gui.Type(s[4, 3], "6"); // the defective value was moved last: the true value moves
+                Gui.Near(1.25 / ratio, s[4, 0].realValue);
+                Gui.Near((ratio - 1) * 100, s[4, 2].realValue);
+
+                Gui.ClickFixed(s[4, 0]);
+                Gui.Type(s[4, 3], "-6");
+                Gui.Near(1.25 / ratio / ratio, s[4, 1].realValue);
+                Gui.Near((1 / ratio - 1) * 100, s[4, 2].realValue);
+
+                Gui.ClickFixed(s[4, 2]); // Error [%] follows the decibels, the defective value stays
+                Gui.Type(s[4, 3], "6");
+                Gui.Near((ratio - 1) * 100, s[4, 2].realValue);
+                Gui.Near(1.25 / ratio / ratio / ratio, s[4, 0].realValue);
             }
         }
     }
