@@ -68,7 +68,9 @@ namespace VibSlideRule.Tests
                 Gui.Get<Button>(window, "buttonClear").PerformClick();
                 Assert.Empty(Profile(window).Rows);
                 Gui.Get<Button>(window, "buttonRestore").PerformClick();
-                Assert.Equal(new[] { 10.0, 80, 350, 2500 }, Profile(window).Rows.Cast<DataRow>().Select(r => (double)r[0]));
+                Assert.Equal(DefaultProfileRms.ToString("0.000"), Label(window, "labelARMS"));
+                foreach (string grid in new[] { "dataGridViewPSD", "dataGridView2" })
+                    Assert.Equal(new object[] { 10.0, 80.0, 350.0, 2500.0 }, Gui.Get<DataGridView>(window, grid).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value).Where(v => v is double));
             }
         }
 

@@ -516,11 +516,13 @@ namespace VibSlideRule
 
         private void ButtonRestore_Click(object sender, EventArgs e)
         {
+            dataGridViewPSD.DataSource = dataGridView2.DataSource = null; // Mono's grids, on their new row in an empty table, end one row short of the table
             dtPSD.Clear();
             dtPSD.Rows.Add(10, 0.02);
             dtPSD.Rows.Add(80, 0.5);
             dtPSD.Rows.Add(350, 0.5);
             dtPSD.Rows.Add(2500, 0.02);
+            dataGridViewPSD.DataSource = dataGridView2.DataSource = dtPSD;
             UpdateChart();
         }
 
