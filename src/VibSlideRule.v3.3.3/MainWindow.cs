@@ -448,27 +448,14 @@ namespace VibSlideRule
                             {
                                 sliderCollection[4, 2].SetValue((Math.Pow(10, (sliderCollection[4, 3].realValue / 10)) - 1) * 100);
                             }
-                            if (secondToLastSlider[4] < 2)
+                            int keptSlider = secondToLastSlider[4] < 2 ? secondToLastSlider[4] : thirdToLastSlider[4]; //true or defective value, whichever was moved last, stays
+                            if (keptSlider == 0)
                             {
-                                if (secondToLastSlider[4] == 0)
-                                {
-                                    sliderCollection[4, 1].SetValue((sliderCollection[4, 2].realValue) / 100 * sliderCollection[4, 0].realValue + sliderCollection[4, 0].realValue);
-                                }
-                                else if (secondToLastSlider[4] == 1)
-                                {
-                                    sliderCollection[4, 0].SetValue(sliderCollection[4, 1].realValue / ((sliderCollection[4, 2].realValue) / 100 + 1));
-                                }
+                                sliderCollection[4, 1].SetValue((sliderCollection[4, 2].realValue) / 100 * sliderCollection[4, 0].realValue + sliderCollection[4, 0].realValue);
                             }
-                            else if (thirdToLastSlider[4] < 2)
+                            else if (keptSlider == 1)
                             {
-                                if (thirdToLastSlider[4] == 0)
-                                {
-                                    sliderCollection[4, 1].SetValue((sliderCollection[4, 2].realValue) / 100 * sliderCollection[4, 0].realValue + sliderCollection[4, 0].realValue);
-                                }
-                                else if (thirdToLastSlider[4] == 1)
-                                {
-                                    sliderCollection[4, 0].SetValue(sliderCollection[4, 1].realValue / ((sliderCollection[4, 2].realValue) / 100 + 1));
-                                }
+                                sliderCollection[4, 0].SetValue(sliderCollection[4, 1].realValue / ((sliderCollection[4, 2].realValue) / 100 + 1));
                             }
                             break;
                     }
