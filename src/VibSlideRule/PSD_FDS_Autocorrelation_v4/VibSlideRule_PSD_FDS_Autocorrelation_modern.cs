@@ -516,13 +516,7 @@ namespace VibSlideRule
 
         private void ButtonRestore_Click(object sender, EventArgs e)
         {
-            dataGridViewPSD.DataSource = dataGridView2.DataSource = null; // Mono's grids, on their new row in an empty table, end one row short of the table
-            dtPSD.Clear();
-            dtPSD.Rows.Add(10, 0.02);
-            dtPSD.Rows.Add(80, 0.5);
-            dtPSD.Rows.Add(350, 0.5);
-            dtPSD.Rows.Add(2500, 0.02);
-            dataGridViewPSD.DataSource = dataGridView2.DataSource = dtPSD;
+            InitializeDefaultPSD();
             UpdateChart();
         }
 
@@ -720,6 +714,7 @@ namespace VibSlideRule
 
         private void InitializeDefaultPSD()
         {
+            dataGridViewPSD.DataSource = dataGridView2.DataSource = null; // Mono's grids, on their new row in an empty table, end one row short of the table
             dtPSD.Clear();
             dtPSD.Rows.Add(10, 0.02);
             dtPSD.Rows.Add(80, 0.5);
@@ -727,7 +722,7 @@ namespace VibSlideRule
             dtPSD.Rows.Add(2500, 0.02);
             // Sort DataTable
             dtPSD.DefaultView.Sort = "Frequency ASC";
-            dataGridView2.BindingContext[dtPSD].CancelCurrentEdit(); // Mono's grid keeps the new row it entered while the table was empty
+            dataGridViewPSD.DataSource = dataGridView2.DataSource = dtPSD;
         }
     }
 }
