@@ -262,9 +262,8 @@ namespace VibSlideRule
         /// <summary>
         /// Interpolate PSD at a specific frequency (log-log interpolation)
         /// </summary>
-        private double GetPSDAtFrequency(double fn)
+        private double GetPSDAtFrequency(double fn, List<DataRow> rows)
         {
-            List<DataRow> rows = this.dtPSD.Rows.Cast<DataRow>().Where(r => r[0] != DBNull.Value && r[1] != DBNull.Value).OrderBy(r => Convert.ToDouble(r[0])).ToList();
             for (int i = 0; i < rows.Count - 1; i++)
             {
                 double f1 = Convert.ToDouble(rows[i][0]);
@@ -362,11 +361,14 @@ namespace VibSlideRule
             double fdsMin = double.MaxValue;
             double fdsMax = double.MinValue;
 
+            // PSD rows holding both values, in frequency order
+            List<DataRow> psdRows = this.dtPSD.Rows.Cast<DataRow>().Where(r => r[0] != DBNull.Value && r[1] != DBNull.Value).OrderBy(r => Convert.ToDouble(r[0])).ToList();
+
             // Calculate damage at each frequency
             foreach (double fn in freqList)
             {
                 // Get PSD value at this frequency
-                double Gxx = GetPSDAtFrequency(fn);
+                double Gxx = GetPSDAtFrequency(fn, psdRows);
                 if (Gxx <= 0) continue;
 
                 // Calculate RMS stress
