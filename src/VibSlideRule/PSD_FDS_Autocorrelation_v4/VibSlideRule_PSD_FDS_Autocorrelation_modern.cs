@@ -633,12 +633,10 @@ namespace VibSlideRule
 
         private void MainWindow_Load(object sender, EventArgs e)
         {
-            dataGridViewPSD.DataSource = dtPSD;
             dataGridView2.AutoGenerateColumns = false;
             dataGridView2.Columns[0].DataPropertyName = "Frequency";
             dataGridView2.Columns[1].DataPropertyName = "PSD";
             dataGridView2.BindingContext = new BindingContext(); // Mono's two grids on one CurrencyManager move each other's current cell without end
-            dataGridView2.DataSource = dtPSD;
             InitializeDefaultPSD();
             UpdatePSD();
             // FDS
