@@ -209,11 +209,12 @@ namespace VibSlideRule
             bool logarithmic = this.radioButtonSweepTypeLog.Checked;
 
             //Convert the textboxes to their respective global values
-            double sweepRateDouble = Convert.ToDouble(this.numbersTextBoxSweepRate.Text);
+            if (!double.TryParse(this.numbersTextBoxSweepRate.Text, out double sweepRateDouble) || !double.TryParse(this.numbersTextBoxFStop.Text, out _) || !double.TryParse(this.numbersTextBoxFStart.Text, out _))
+                return;
             double deltaFrequencyDouble = Math.Abs(Convert.ToDouble(this.numbersTextBoxFStop.Text) - Convert.ToDouble(this.numbersTextBoxFStart.Text));
 
             //This is required to avoid division by zero.
-            if (ZeroStringSweep(logarithmic))
+            if (ZeroStringSweep(logarithmic) || sweepRateDouble == 0)
                 return;
 
             double sweepTimeDouble;

@@ -19,7 +19,7 @@ namespace VibSlideRule.Tests
         }
 
         [Fact]
-        public void LogarithmicSweepTimeAndCycles_ZeroRateLeavesThem()
+        public void LogarithmicSweepTimeAndCycles_ZeroOrEmptyInputLeavesThem()
         {
             using (MainWindow window = Gui.Start())
             {
@@ -32,9 +32,14 @@ namespace VibSlideRule.Tests
                 Assert.Equal(time, Text(window, "textBoxDuration"));
                 Assert.Equal(cycles, Text(window, "textBoxCycles"));
 
-                Gui.Get<TextBox>(window, "numbersTextBoxSweepRate").Text = "0";
+                foreach (string rate in new[] { "0", "0.0", "" })
+                {
+                    Gui.Get<TextBox>(window, "numbersTextBoxSweepRate").Text = rate;
+                    Assert.Equal(time, Text(window, "textBoxDuration"));
+                    Assert.Equal(cycles, Text(window, "textBoxCycles"));
+                }
+                Enter(window, "", "100", "1");
                 Assert.Equal(time, Text(window, "textBoxDuration"));
-                Assert.Equal(cycles, Text(window, "textBoxCycles"));
             }
         }
 
