@@ -341,7 +341,7 @@ namespace VibSlideRule
                 return;
 
             //Add some headroom beyond the original PSD range.
-            double minCalcFreq = minFreq * 5.0;
+            double minCalcFreq = minFreq * 0.5;
             double maxCalcFreq = maxFreq * 2.0;
 
             List<double> freqList = FrequencyList(minCalcFreq, maxCalcFreq, octaveResolution);

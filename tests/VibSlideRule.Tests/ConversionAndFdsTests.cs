@@ -46,6 +46,8 @@ namespace VibSlideRule.Tests
                     double zrms = Math.Sqrt(q * psd / (4 * Math.Pow(2 * Math.PI * f, 3)));
                     Gui.Near(f * t * Math.Pow(Math.Sqrt(2) * zrms, b) * gamma, fds.Points.Single(p => p.XValue == f).YValues[0]);
                 }
+                // the grid of frequencies starts below the profile's lowest, 10 Hz
+                Assert.Contains(fds.Points, p => p.XValue > 10 && p.XValue < 20);
 
                 TextBox qBox = Gui.Get<TextBox>(window, "TextBoxQ");
                 qBox.Text = "0";
