@@ -149,12 +149,13 @@ namespace VibSlideRule.Tests
         }
 
         [Fact]
-        public void FdsTableRefusesNegativePsdWithTheSameMessage()
+        public void FdsTableRefusesNegativePsdWithTheSameMessage_NoOtherRowChanges()
         {
             using (MainWindow window = Gui.Start())
             {
-                Assert.Equal("Only positive values are allowed!", Gui.EditCell(Gui.OpenTable(window, 9, "dataGridView2"), 1, 1, "-1"));
-                Assert.Equal(0.5, (double)Profile(window).Select("Frequency = 80")[0][1]);
+                Profile(window).Rows.Add(5, 0.01); // last in the table, first in the grid
+                Assert.Equal("Only positive values are allowed!", Gui.EditCell(Gui.OpenTable(window, 9, "dataGridView2"), 3, 1, "-1"));
+                Assert.Equal(new[] { 0.01, 0.02, 0.5, 0.5, 0.02 }, Profile(window).Select("", "Frequency ASC").Select(r => (double)r[1]));
             }
         }
     }

@@ -73,14 +73,14 @@ namespace VibSlideRule
                     // Not a valid number
                     e.Cancel = true;
                     MessageBox.Show("Only positive numeric values are allowed!");
-                    dtPSD.Rows[dataGridViewPSD.CurrentCell.RowIndex].SetField(dataGridViewPSD.CurrentCell.ColumnIndex, dataGridViewPSD.CurrentCell.Value);
+                    (dataGridViewPSD.CurrentRow.DataBoundItem as DataRowView)?.Row.SetField(dataGridViewPSD.CurrentCell.ColumnIndex, dataGridViewPSD.CurrentCell.Value);
                 }
 
                 if (val <= 0)
                 {
                     e.Cancel = true;
                     MessageBox.Show("Only positive values are allowed!");
-                    dtPSD.Rows[dataGridViewPSD.CurrentCell.RowIndex].SetField(dataGridViewPSD.CurrentCell.ColumnIndex, dataGridViewPSD.CurrentCell.Value);
+                    (dataGridViewPSD.CurrentRow.DataBoundItem as DataRowView)?.Row.SetField(dataGridViewPSD.CurrentCell.ColumnIndex, dataGridViewPSD.CurrentCell.Value);
                 }
             }
             else if (dataGridViewPSD.CurrentCell.ColumnIndex == 0)
