@@ -687,6 +687,7 @@ namespace VibSlideRule
                     this.Width = 1000;
                 }
             }
+            g.Dispose();
 
             // FDS chart
             if (chartFDS.Series.Count == 0)
