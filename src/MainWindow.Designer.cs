@@ -606,7 +606,7 @@ namespace VibSlideRule
 
             radioButtonSweepTypeLog.AutoSize = true;
             radioButtonSweepTypeLog.Checked = true;
-            radioButtonSweepTypeLog.Location = new Point(152, DefaultOctaveResolution);
+            radioButtonSweepTypeLog.Location = new Point(152, 48);
             radioButtonSweepTypeLog.Name = "radioButtonSweepTypeLog";
             radioButtonSweepTypeLog.Size = new Size(79, 17);
             radioButtonSweepTypeLog.TabIndex = 1;
@@ -2139,7 +2139,7 @@ namespace VibSlideRule
 
             ContextMenuGrid.Items.AddRange(new ToolStripItem[] {DeleteRow, DeleteAllRows});
             ContextMenuGrid.Name = "contextMenuStrip1";
-            ContextMenuGrid.Size = new Size(156, DefaultOctaveResolution);
+            ContextMenuGrid.Size = new Size(156, 48);
 
             DeleteRow.Name = "DeleteRow";
             DeleteRow.Size = new Size(155, 22);
