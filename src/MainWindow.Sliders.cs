@@ -621,7 +621,7 @@ namespace VibSlideRule
                 }
                 else if (cb.SelectedIndex == 1)//g
                 {
-                    sliderCollection[0, 1].SetLimits(0.001, 100, 1 / 9.80665);
+                    sliderCollection[0, 1].SetLimits(0.001, 100, 1 / Gravity);
                 }
 
             }
@@ -651,7 +651,7 @@ namespace VibSlideRule
                 }
                 else if (cb.SelectedIndex == 1)//in/s
                 {
-                    sliderCollection[0, 2].SetLimits(0.01, 1000, 39.3700787);
+                    sliderCollection[0, 2].SetLimits(0.01, 1000, MetersToInch);
                 }
 
             }
@@ -688,10 +688,10 @@ namespace VibSlideRule
                         sliderCollection[0, 3].SetLimits(0.000001, 0.1, 2);//m-pk-pk
                         break;
                     case 4://in-pk
-                        sliderCollection[0, 3].SetLimits(0.0001, 10, 39.3700787);
+                        sliderCollection[0, 3].SetLimits(0.0001, 10, MetersToInch);
                         break;
                     case 5:
-                        sliderCollection[0, 3].SetLimits(0.0001, 10, 78.7401574);//in-pk-pk
+                        sliderCollection[0, 3].SetLimits(0.0001, 10, 2 * MetersToInch);//in-pk-pk
                         break;
                 }
                 
@@ -715,7 +715,7 @@ namespace VibSlideRule
             var b = sender as ComboBox;
             switch (b.SelectedIndex)
             {
-                case 0: sliderCollection[1, 2].SetLimits(0.00001, 10.0, 1 / (9.80665 * 9.80665)); break;
+                case 0: sliderCollection[1, 2].SetLimits(0.00001, 10.0, 1 / G2); break;
                 case 1: sliderCollection[1, 2].SetLimits(0.001, 1000.0, 1); break;
             }
         }
@@ -725,7 +725,7 @@ namespace VibSlideRule
             var b = sender as ComboBox;
             switch (b.SelectedIndex)
             {
-                case 0: sliderCollection[1, 3].SetLimits(0.01, 1000.0, 1 / 9.80665); break;
+                case 0: sliderCollection[1, 3].SetLimits(0.01, 1000.0, 1 / Gravity); break;
                 case 1: sliderCollection[1, 3].SetLimits(0.1, 10000.0, 1); break;
             }
         }
@@ -834,7 +834,7 @@ namespace VibSlideRule
             }
             else if (b.SelectedIndex == 1)
             {
-                sliderCollection[2, 1].SetLimits(0.01, 10000, 1 / 9.80665);
+                sliderCollection[2, 1].SetLimits(0.01, 10000, 1 / Gravity);
             }
         }
 
@@ -847,7 +847,7 @@ namespace VibSlideRule
             }
             else if (b.SelectedIndex == 1)
             {
-                sliderCollection[2, 2].SetLimits(1, 10000, 39.3700787);
+                sliderCollection[2, 2].SetLimits(1, 10000, MetersToInch);
             }
         }
 

@@ -291,8 +291,8 @@ namespace VibSlideRule
 
 			sliderCollection[1, 0].SetLimits(1,     100000,  1,      false);
 			sliderCollection[1, 1].SetLimits(1,     100000,  1,      false);
-			sliderCollection[1, 2].SetLimits(0.00001, 10,      0.010398211550100477, false);
-			sliderCollection[1, 3].SetLimits(0.01,  1000,    0.10197162129779283,     false);
+			sliderCollection[1, 2].SetLimits(0.00001, 10,      1 / G2, false);
+			sliderCollection[1, 3].SetLimits(0.01,  1000,    1 / Gravity,     false);
 
 			sliderCollection[1, 0].SetValue(10);
 			sliderCollection[1, 1].SetValue(1000);
@@ -475,9 +475,9 @@ namespace VibSlideRule
 
 			//settings for the conversion tab page
 			conversionBoxForce.init("Force",                      "Newton - N",    "Pound-force - lbf",   0.2248089430997105, false);
-			conversionBoxAcceleration.init("Acceleration",        "m / s²",        "g",                   0.10197162129779283, false);
-			conversionBoxVelocity.init("Velocity",                "m / s",         "in / s",              39.3700787, false);
-			conversionBoxDisplacement.init("Displacement",        "mm",            "in",                  0.0393700787, false);
+			conversionBoxAcceleration.init("Acceleration",        "m / s²",        "g",                   1 / Gravity, false);
+			conversionBoxVelocity.init("Velocity",                "m / s",         "in / s",              MetersToInch, false);
+			conversionBoxDisplacement.init("Displacement",        "mm",            "in",                  MetersToInch / 1000, false);
 			conversionBoxTransducerSensitivity.init("Transducer sensitivity", "mV / 'Unit'", "'Unit' / V",  1000, true);
 			conversionBoxWeight.init("Mass",                      "Kilogram - kg", "Pound-mass - lbs",    2.2046244201837775, false);
 
