@@ -27,7 +27,7 @@ namespace VibSlideRule
             var chartArea2 = new ChartArea();
             var legend1 = new Legend();
             var series2 = new Series();
-            tabPageFDS = new TabControl();
+            tabControlMain = new TabControl();
             SinusoidalMotion = new TabPage();
             groupBoxMotion = new GroupBox();
             tableLayoutPanel5 = new TableLayoutPanel();
@@ -179,7 +179,7 @@ namespace VibSlideRule
             conversionBoxForce = new ConversionBox();
             conversionBoxDisplacement = new ConversionBox();
             conversionBoxWeight = new ConversionBox();
-            tabPage1 = new TabPage();
+            PSDFDS = new TabPage();
             dataGridView2 = new DataGridView();
             dataGridViewTextBoxColumn1 = new DataGridViewTextBoxColumn();
             dataGridViewTextBoxColumn2 = new DataGridViewTextBoxColumn();
@@ -213,7 +213,7 @@ namespace VibSlideRule
             labelTime = new Label();
             labelCALDAZA = new Label();
             userControl11 = new Slider();
-            tabPageFDS.SuspendLayout();
+            tabControlMain.SuspendLayout();
             SinusoidalMotion.SuspendLayout();
             groupBoxMotion.SuspendLayout();
             tableLayoutPanel5.SuspendLayout();
@@ -261,35 +261,35 @@ namespace VibSlideRule
             Error.SuspendLayout();
             UnitsConversion.SuspendLayout();
             tableLayoutPanel2.SuspendLayout();
-            tabPage1.SuspendLayout();
+            PSDFDS.SuspendLayout();
             ((ISupportInitialize) dataGridView2).BeginInit();
             ((ISupportInitialize) chartFDS).BeginInit();
             menuStrip.SuspendLayout();
             ContextMenuGrid.SuspendLayout();
             SuspendLayout();
 
-            #region tabPageFDS
+            #region tab control
 
-            tabPageFDS.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            tabPageFDS.Controls.Add(SinusoidalMotion);
-            tabPageFDS.Controls.Add(Sweep);
-            tabPageFDS.Controls.Add(PSDSpectrum);
-            tabPageFDS.Controls.Add(PSDRMS);
-            tabPageFDS.Controls.Add(Shock);
-            tabPageFDS.Controls.Add(ForceMoment);
-            tabPageFDS.Controls.Add(Gain);
-            tabPageFDS.Controls.Add(Error);
-            tabPageFDS.Controls.Add(UnitsConversion);
-            tabPageFDS.Controls.Add(tabPage1);
-            tabPageFDS.ImageList = imageListMain;
-            tabPageFDS.ItemSize = new Size(131, 25);
-            tabPageFDS.Location = new Point(12, 27);
-            tabPageFDS.MinimumSize = new Size(760, 497);
-            tabPageFDS.Name = "tabPageFDS";
-            tabPageFDS.SelectedIndex = 0;
-            tabPageFDS.Size = new Size(836, 497);
-            tabPageFDS.TabIndex = 1;
-            tabPageFDS.SelectedIndexChanged += TabControl1_SelectedIndexChanged;
+            tabControlMain.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            tabControlMain.Controls.Add(SinusoidalMotion);
+            tabControlMain.Controls.Add(Sweep);
+            tabControlMain.Controls.Add(PSDSpectrum);
+            tabControlMain.Controls.Add(PSDRMS);
+            tabControlMain.Controls.Add(Shock);
+            tabControlMain.Controls.Add(ForceMoment);
+            tabControlMain.Controls.Add(Gain);
+            tabControlMain.Controls.Add(Error);
+            tabControlMain.Controls.Add(UnitsConversion);
+            tabControlMain.Controls.Add(PSDFDS);
+            tabControlMain.ImageList = imageListMain;
+            tabControlMain.ItemSize = new Size(131, 25);
+            tabControlMain.Location = new Point(12, 27);
+            tabControlMain.MinimumSize = new Size(760, 497);
+            tabControlMain.Name = "tabControlMain";
+            tabControlMain.SelectedIndex = 0;
+            tabControlMain.Size = new Size(836, 497);
+            tabControlMain.TabIndex = 1;
+            tabControlMain.SelectedIndexChanged += TabControlMain_SelectedIndexChanged;
 
             #endregion
 
@@ -1884,21 +1884,21 @@ namespace VibSlideRule
 
             #region tab PSD->FDS
 
-            tabPage1.Controls.Add(dataGridView2);
-            tabPage1.Controls.Add(TextBoxB);
-            tabPage1.Controls.Add(TextBoxT);
-            tabPage1.Controls.Add(TextBoxQ);
-            tabPage1.Controls.Add(label12);
-            tabPage1.Controls.Add(label11);
-            tabPage1.Controls.Add(label10);
-            tabPage1.Controls.Add(chartFDS);
-            tabPage1.Location = new Point(4, 29);
-            tabPage1.Name = "tabPage1";
-            tabPage1.Padding = new Padding(3);
-            tabPage1.Size = new Size(828, 464);
-            tabPage1.TabIndex = 9;
-            tabPage1.Text = "PSD->FDS";
-            tabPage1.UseVisualStyleBackColor = true;
+            PSDFDS.Controls.Add(dataGridView2);
+            PSDFDS.Controls.Add(TextBoxB);
+            PSDFDS.Controls.Add(TextBoxT);
+            PSDFDS.Controls.Add(TextBoxQ);
+            PSDFDS.Controls.Add(label12);
+            PSDFDS.Controls.Add(label11);
+            PSDFDS.Controls.Add(label10);
+            PSDFDS.Controls.Add(chartFDS);
+            PSDFDS.Location = new Point(4, 29);
+            PSDFDS.Name = "PSDFDS";
+            PSDFDS.Padding = new Padding(3);
+            PSDFDS.Size = new Size(828, 464);
+            PSDFDS.TabIndex = 9;
+            PSDFDS.Text = "PSD->FDS";
+            PSDFDS.UseVisualStyleBackColor = true;
 
             dataGridView2.AllowUserToResizeColumns = false;
             dataGridView2.AllowUserToResizeRows = false;
@@ -2195,7 +2195,7 @@ namespace VibSlideRule
             Controls.Add(dateBox);
             Controls.Add(textBox2);
             Controls.Add(timeBox);
-            Controls.Add(tabPageFDS);
+            Controls.Add(tabControlMain);
             Controls.Add(menuStrip);
             Icon = (Icon) resources.GetObject("$this.Icon");
             KeyPreview = true;
@@ -2208,7 +2208,7 @@ namespace VibSlideRule
 
             #endregion
 
-            tabPageFDS.ResumeLayout(false);
+            tabControlMain.ResumeLayout(false);
             SinusoidalMotion.ResumeLayout(false);
             groupBoxMotion.ResumeLayout(false);
             tableLayoutPanel5.ResumeLayout(false);
@@ -2269,8 +2269,8 @@ namespace VibSlideRule
             Error.ResumeLayout(false);
             UnitsConversion.ResumeLayout(false);
             tableLayoutPanel2.ResumeLayout(false);
-            tabPage1.ResumeLayout(false);
-            tabPage1.PerformLayout();
+            PSDFDS.ResumeLayout(false);
+            PSDFDS.PerformLayout();
             ((ISupportInitialize) dataGridView2).EndInit();
             ((ISupportInitialize) chartFDS).EndInit();
             menuStrip.ResumeLayout(false);

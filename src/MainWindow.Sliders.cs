@@ -770,7 +770,7 @@ namespace VibSlideRule
             new AboutBox(this).Show();
         }
 
-        private void TabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        private void TabControlMain_SelectedIndexChanged(object sender, EventArgs e)
         {
             TabControl obj = sender as TabControl;
             int index = -1;

@@ -216,8 +216,8 @@ namespace VibSlideRule
 		private NumbersTextBox numbersTextBoxSweepRate;
 		private Label label9;
 		private Label label1;
-		private TabPage tabPage1;
-		private TabControl tabPageFDS;
+		private TabPage PSDFDS;
+		private TabControl tabControlMain;
 		private Chart chartFDS;
 		private Label label12;
 		private Label label11;

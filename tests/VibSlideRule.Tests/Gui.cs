@@ -92,7 +92,7 @@ namespace VibSlideRule.Tests
 
         public static void SelectTab(MainWindow window, int index)
         {
-            Get<TabControl>(window, "tabPageFDS").SelectedIndex = index;
+            Get<TabControl>(window, "tabControlMain").SelectedIndex = index;
             Application.DoEvents();
         }
 
