@@ -180,7 +180,7 @@ namespace VibSlideRule
             conversionBoxDisplacement = new ConversionBox();
             conversionBoxWeight = new ConversionBox();
             PSDFDS = new TabPage();
-            dataGridView2 = new DataGridView();
+            dataGridViewFDS = new DataGridView();
             dataGridViewTextBoxColumn1 = new DataGridViewTextBoxColumn();
             dataGridViewTextBoxColumn2 = new DataGridViewTextBoxColumn();
             TextBoxB = new TextBox();
@@ -262,7 +262,7 @@ namespace VibSlideRule
             UnitsConversion.SuspendLayout();
             tableLayoutPanel2.SuspendLayout();
             PSDFDS.SuspendLayout();
-            ((ISupportInitialize) dataGridView2).BeginInit();
+            ((ISupportInitialize) dataGridViewFDS).BeginInit();
             ((ISupportInitialize) chartFDS).BeginInit();
             menuStrip.SuspendLayout();
             ContextMenuGrid.SuspendLayout();
@@ -1884,7 +1884,7 @@ namespace VibSlideRule
 
             #region tab PSD->FDS
 
-            PSDFDS.Controls.Add(dataGridView2);
+            PSDFDS.Controls.Add(dataGridViewFDS);
             PSDFDS.Controls.Add(TextBoxB);
             PSDFDS.Controls.Add(TextBoxT);
             PSDFDS.Controls.Add(TextBoxQ);
@@ -1900,9 +1900,9 @@ namespace VibSlideRule
             PSDFDS.Text = "PSD->FDS";
             PSDFDS.UseVisualStyleBackColor = true;
 
-            dataGridView2.AllowUserToResizeColumns = false;
-            dataGridView2.AllowUserToResizeRows = false;
-            dataGridView2.BackgroundColor = Color.White;
+            dataGridViewFDS.AllowUserToResizeColumns = false;
+            dataGridViewFDS.AllowUserToResizeRows = false;
+            dataGridViewFDS.BackgroundColor = Color.White;
             dataGridViewCellStyle6.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle6.BackColor = SystemColors.Control;
             dataGridViewCellStyle6.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
@@ -1910,10 +1910,10 @@ namespace VibSlideRule
             dataGridViewCellStyle6.SelectionBackColor = SystemColors.Highlight;
             dataGridViewCellStyle6.SelectionForeColor = SystemColors.HighlightText;
             dataGridViewCellStyle6.WrapMode = DataGridViewTriState.True;
-            dataGridView2.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle6;
-            dataGridView2.ColumnHeadersHeight = 25;
-            dataGridView2.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-            dataGridView2.Columns.AddRange(new DataGridViewColumn[] {dataGridViewTextBoxColumn1, dataGridViewTextBoxColumn2});
+            dataGridViewFDS.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle6;
+            dataGridViewFDS.ColumnHeadersHeight = 25;
+            dataGridViewFDS.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            dataGridViewFDS.Columns.AddRange(new DataGridViewColumn[] {dataGridViewTextBoxColumn1, dataGridViewTextBoxColumn2});
             dataGridViewCellStyle7.Alignment = DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle7.BackColor = SystemColors.Window;
             dataGridViewCellStyle7.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -1921,9 +1921,9 @@ namespace VibSlideRule
             dataGridViewCellStyle7.SelectionBackColor = SystemColors.Highlight;
             dataGridViewCellStyle7.SelectionForeColor = SystemColors.HighlightText;
             dataGridViewCellStyle7.WrapMode = DataGridViewTriState.False;
-            dataGridView2.DefaultCellStyle = dataGridViewCellStyle7;
-            dataGridView2.Location = new Point(581, 24);
-            dataGridView2.Name = "dataGridView2";
+            dataGridViewFDS.DefaultCellStyle = dataGridViewCellStyle7;
+            dataGridViewFDS.Location = new Point(581, 24);
+            dataGridViewFDS.Name = "dataGridViewFDS";
             dataGridViewCellStyle8.Alignment = DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle8.BackColor = SystemColors.Control;
             dataGridViewCellStyle8.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -1931,15 +1931,15 @@ namespace VibSlideRule
             dataGridViewCellStyle8.SelectionBackColor = SystemColors.Highlight;
             dataGridViewCellStyle8.SelectionForeColor = SystemColors.HighlightText;
             dataGridViewCellStyle8.WrapMode = DataGridViewTriState.True;
-            dataGridView2.RowHeadersDefaultCellStyle = dataGridViewCellStyle8;
-            dataGridView2.RowHeadersVisible = false;
-            dataGridView2.ScrollBars = ScrollBars.Vertical;
-            dataGridView2.Size = new Size(223, 167);
-            dataGridView2.TabIndex = 15;
-            dataGridView2.CellContentClick += DataGridView2_CellContentClick;
-            dataGridView2.CellValidated += DataGridViewPSD_CellValidated;
-            dataGridView2.CellValidating += DataGridViewPSD_CellValidating;
-            dataGridView2.RowEnter += DataGridViewPSD_RowLeave;
+            dataGridViewFDS.RowHeadersDefaultCellStyle = dataGridViewCellStyle8;
+            dataGridViewFDS.RowHeadersVisible = false;
+            dataGridViewFDS.ScrollBars = ScrollBars.Vertical;
+            dataGridViewFDS.Size = new Size(223, 167);
+            dataGridViewFDS.TabIndex = 15;
+            dataGridViewFDS.CellContentClick += DataGridViewFDS_CellContentClick;
+            dataGridViewFDS.CellValidated += DataGridViewPSD_CellValidated;
+            dataGridViewFDS.CellValidating += DataGridViewPSD_CellValidating;
+            dataGridViewFDS.RowEnter += DataGridViewPSD_RowLeave;
 
             dataGridViewCellStyle9.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyle9;
@@ -2271,7 +2271,7 @@ namespace VibSlideRule
             tableLayoutPanel2.ResumeLayout(false);
             PSDFDS.ResumeLayout(false);
             PSDFDS.PerformLayout();
-            ((ISupportInitialize) dataGridView2).EndInit();
+            ((ISupportInitialize) dataGridViewFDS).EndInit();
             ((ISupportInitialize) chartFDS).EndInit();
             menuStrip.ResumeLayout(false);
             menuStrip.PerformLayout();

@@ -633,10 +633,10 @@ namespace VibSlideRule
 
         private void MainWindow_Load(object sender, EventArgs e)
         {
-            dataGridView2.AutoGenerateColumns = false;
-            dataGridView2.Columns[0].DataPropertyName = "Frequency";
-            dataGridView2.Columns[1].DataPropertyName = "PSD";
-            dataGridView2.BindingContext = new BindingContext(); // Mono's two grids on one CurrencyManager move each other's current cell without end
+            dataGridViewFDS.AutoGenerateColumns = false;
+            dataGridViewFDS.Columns[0].DataPropertyName = "Frequency";
+            dataGridViewFDS.Columns[1].DataPropertyName = "PSD";
+            dataGridViewFDS.BindingContext = new BindingContext(); // Mono's two grids on one CurrencyManager move each other's current cell without end
             InitializeDefaultPSD();
             UpdatePSD();
             // FDS
@@ -713,7 +713,7 @@ namespace VibSlideRule
 
         private void InitializeDefaultPSD()
         {
-            dataGridViewPSD.DataSource = dataGridView2.DataSource = null; // Mono's grids, on their new row in an empty table, end one row short of the table
+            dataGridViewPSD.DataSource = dataGridViewFDS.DataSource = null; // Mono's grids, on their new row in an empty table, end one row short of the table
             dtPSD.Clear();
             dtPSD.Rows.Add(10, 0.02);
             dtPSD.Rows.Add(80, 0.5);
@@ -721,7 +721,7 @@ namespace VibSlideRule
             dtPSD.Rows.Add(2500, 0.02);
             // Sort DataTable
             dtPSD.DefaultView.Sort = "Frequency ASC";
-            dataGridViewPSD.DataSource = dataGridView2.DataSource = dtPSD;
+            dataGridViewPSD.DataSource = dataGridViewFDS.DataSource = dtPSD;
         }
     }
 }

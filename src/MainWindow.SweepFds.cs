@@ -481,7 +481,7 @@ namespace VibSlideRule
             UpdateFDS();
         }
 
-        private void DataGridView2_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void DataGridViewFDS_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             UpdateFDS();
         }

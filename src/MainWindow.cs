@@ -225,7 +225,7 @@ namespace VibSlideRule
 		private TextBox TextBoxQ;
 		private TextBox TextBoxB;
 		private TextBox TextBoxT;
-		private DataGridView dataGridView2;
+		private DataGridView dataGridViewFDS;
 		private DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
 		private DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
 

@@ -69,7 +69,7 @@ namespace VibSlideRule.Tests
                 Assert.Empty(Profile(window).Rows);
                 Gui.Get<Button>(window, "buttonRestore").PerformClick();
                 Assert.Equal(DefaultProfileRms.ToString("0.000"), Label(window, "labelARMS"));
-                foreach (string grid in new[] { "dataGridViewPSD", "dataGridView2" })
+                foreach (string grid in new[] { "dataGridViewPSD", "dataGridViewFDS" })
                     Assert.Equal(new object[] { 10.0, 80.0, 350.0, 2500.0 }, Gui.Get<DataGridView>(window, grid).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value).Where(v => v is double));
             }
         }
@@ -154,7 +154,7 @@ namespace VibSlideRule.Tests
             using (MainWindow window = Gui.Start())
             {
                 Profile(window).Rows.Add(5, 0.01); // last in the table, first in the grid
-                Assert.Equal("Only positive values are allowed!", Gui.EditCell(Gui.OpenTable(window, 9, "dataGridView2"), 3, 1, "-1"));
+                Assert.Equal("Only positive values are allowed!", Gui.EditCell(Gui.OpenTable(window, 9, "dataGridViewFDS"), 3, 1, "-1"));
                 Assert.Equal(new[] { 0.01, 0.02, 0.5, 0.5, 0.02 }, Profile(window).Select("", "Frequency ASC").Select(r => (double)r[1]));
             }
         }
