@@ -944,7 +944,7 @@ namespace VibSlideRule
             dataGridViewPSD.CellMouseClick += DataGridViewPSD_CellMouseClick;
             dataGridViewPSD.CellValidated += DataGridViewPSD_CellValidated;
             dataGridViewPSD.CellValidating += DataGridViewPSD_CellValidating;
-            dataGridViewPSD.RowEnter += DataGridViewPSD_RowLeave;
+            dataGridViewPSD.RowEnter += DataGridViewPSD_RowEnter;
 
             dataGridViewCellStyle4.Alignment = DataGridViewContentAlignment.MiddleCenter;
             columnFrequency.DefaultCellStyle = dataGridViewCellStyle4;
@@ -1117,7 +1117,7 @@ namespace VibSlideRule
             textBoxShakerMass.Text = "10.00";
             textBoxShakerMass.TextAlign = HorizontalAlignment.Right;
             textBoxShakerMass.Enter += TextBoxMass_Enter;
-            textBoxShakerMass.KeyDown += TextBoxShakerMass_KeyDown;
+            textBoxShakerMass.KeyDown += TextBoxMass_KeyDown;
             textBoxShakerMass.Validating += TextBoxMass_Validating;
 
             textBoxExpanderMass.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
@@ -1128,7 +1128,7 @@ namespace VibSlideRule
             textBoxExpanderMass.Text = "5.00";
             textBoxExpanderMass.TextAlign = HorizontalAlignment.Right;
             textBoxExpanderMass.Enter += TextBoxMass_Enter;
-            textBoxExpanderMass.KeyDown += TextBoxShakerMass_KeyDown;
+            textBoxExpanderMass.KeyDown += TextBoxMass_KeyDown;
             textBoxExpanderMass.Validating += TextBoxMass_Validating;
 
             textBoxSpecimenMass.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
@@ -1139,7 +1139,7 @@ namespace VibSlideRule
             textBoxSpecimenMass.Text = "10.00";
             textBoxSpecimenMass.TextAlign = HorizontalAlignment.Right;
             textBoxSpecimenMass.Enter += TextBoxMass_Enter;
-            textBoxSpecimenMass.KeyDown += TextBoxShakerMass_KeyDown;
+            textBoxSpecimenMass.KeyDown += TextBoxMass_KeyDown;
             textBoxSpecimenMass.Validating += TextBoxMass_Validating;
 
             groupBoxResult.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
@@ -1198,7 +1198,7 @@ namespace VibSlideRule
             comboBoxPSDForceUnit.Name = "comboBoxPSDForceUnit";
             comboBoxPSDForceUnit.Size = new Size(70, 21);
             comboBoxPSDForceUnit.TabIndex = 3;
-            comboBoxPSDForceUnit.SelectionChangeCommitted += ComboBoxPSDUnit_SelectionChangeCommitted;
+            comboBoxPSDForceUnit.SelectionChangeCommitted += ComboBoxPSDResultUnit_SelectionChangeCommitted;
 
             comboBoxPSDDispUnit.Anchor = AnchorStyles.None;
             comboBoxPSDDispUnit.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -1208,7 +1208,7 @@ namespace VibSlideRule
             comboBoxPSDDispUnit.Name = "comboBoxPSDDispUnit";
             comboBoxPSDDispUnit.Size = new Size(70, 21);
             comboBoxPSDDispUnit.TabIndex = 2;
-            comboBoxPSDDispUnit.SelectionChangeCommitted += ComboBoxPSDUnit_SelectionChangeCommitted;
+            comboBoxPSDDispUnit.SelectionChangeCommitted += ComboBoxPSDResultUnit_SelectionChangeCommitted;
 
             comboBoxPSDVeloUnit.Anchor = AnchorStyles.None;
             comboBoxPSDVeloUnit.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -1218,7 +1218,7 @@ namespace VibSlideRule
             comboBoxPSDVeloUnit.Name = "comboBoxPSDVeloUnit";
             comboBoxPSDVeloUnit.Size = new Size(70, 21);
             comboBoxPSDVeloUnit.TabIndex = 1;
-            comboBoxPSDVeloUnit.SelectionChangeCommitted += ComboBoxPSDUnit_SelectionChangeCommitted;
+            comboBoxPSDVeloUnit.SelectionChangeCommitted += ComboBoxPSDResultUnit_SelectionChangeCommitted;
 
             comboBoxPSDAccUnit.Anchor = AnchorStyles.None;
             comboBoxPSDAccUnit.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -1228,7 +1228,7 @@ namespace VibSlideRule
             comboBoxPSDAccUnit.Name = "comboBoxPSDAccUnit";
             comboBoxPSDAccUnit.Size = new Size(70, 21);
             comboBoxPSDAccUnit.TabIndex = 0;
-            comboBoxPSDAccUnit.SelectionChangeCommitted += ComboBoxPSDUnit_SelectionChangeCommitted;
+            comboBoxPSDAccUnit.SelectionChangeCommitted += ComboBoxPSDResultUnit_SelectionChangeCommitted;
 
             label13.Anchor = AnchorStyles.None;
             label13.AutoSize = true;
@@ -1939,7 +1939,7 @@ namespace VibSlideRule
             dataGridViewFDS.CellContentClick += DataGridViewFDS_CellContentClick;
             dataGridViewFDS.CellValidated += DataGridViewPSD_CellValidated;
             dataGridViewFDS.CellValidating += DataGridViewPSD_CellValidating;
-            dataGridViewFDS.RowEnter += DataGridViewPSD_RowLeave;
+            dataGridViewFDS.RowEnter += DataGridViewPSD_RowEnter;
 
             dataGridViewCellStyle9.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyle9;
@@ -2204,7 +2204,7 @@ namespace VibSlideRule
             Name = "MainWindow";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "brinolin - VibSlideRule";
-            SizeChanged += Form1_SizeChanged;
+            SizeChanged += MainWindow_SizeChanged;
 
             #endregion
 

@@ -275,7 +275,7 @@ namespace VibSlideRule
             return ret;
         }
 
-        private void DataGridViewPSD_RowLeave(object sender, DataGridViewCellEventArgs e)
+        private void DataGridViewPSD_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
             UpdatePSD();
         }
@@ -521,7 +521,7 @@ namespace VibSlideRule
         }
 
 
-        private void ComboBoxPSDUnit_SelectionChangeCommitted(object sender, EventArgs e)
+        private void ComboBoxPSDResultUnit_SelectionChangeCommitted(object sender, EventArgs e)
         {
             UpdatePSD();
         }
@@ -554,7 +554,7 @@ namespace VibSlideRule
             UpdateChart();
         }
 
-        private void TextBoxShakerMass_KeyDown(object sender, KeyEventArgs e)
+        private void TextBoxMass_KeyDown(object sender, KeyEventArgs e)
         {
             bool hasError = false;
             if (e.KeyCode == Keys.Return)

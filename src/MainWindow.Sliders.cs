@@ -750,7 +750,7 @@ namespace VibSlideRule
             }
         }
 
-        private void Form1_SizeChanged(object sender, EventArgs e)
+        private void MainWindow_SizeChanged(object sender, EventArgs e)
         {
             if (sliderCollection == null) { return; }
             var bound1 = sliderCollection.GetUpperBound(0);
