@@ -11,15 +11,15 @@ namespace VibSlideRule
         {
             Slider tb = sender as Slider;
             int tabNo = tb.index;
-            int hz = tb.number;
+            int sliderNo = tb.number;
             double pi2 = 2 * Math.PI;
 
-            if (fixedSlider[tabNo] == hz)
+            if (fixedSlider[tabNo] == sliderNo)
             {
-                sliderCollection[tabNo, hz].UncheckFixed();
+                sliderCollection[tabNo, sliderNo].UncheckFixed();
                 fixedSlider[tabNo] = -1;
             }
-            currentFixedSlider[tabNo] = GetCurrentFixed(tabNo, hz);
+            currentFixedSlider[tabNo] = GetCurrentFixed(tabNo, sliderNo);
 
             if (tb.number != lastSlider[tabNo])
             {
@@ -28,19 +28,19 @@ namespace VibSlideRule
                     thirdToLastSlider[tabNo] = secondToLastSlider[tabNo];
                 }
                 secondToLastSlider[tabNo] = lastSlider[tabNo];
-                lastSlider[tabNo] = hz;
+                lastSlider[tabNo] = sliderNo;
             }
 
             switch (tb.index)
             {
                 case 0:
-                    if (currentFixedSlider[tb.index] < hz)
+                    if (currentFixedSlider[tb.index] < sliderNo)
                     {
-                        calcString = currentFixedSlider[tabNo].ToString() + hz.ToString();
+                        calcString = currentFixedSlider[tabNo].ToString() + sliderNo.ToString();
                     }
                     else
                     {
-                        calcString = hz.ToString() + currentFixedSlider[tabNo].ToString();
+                        calcString = sliderNo.ToString() + currentFixedSlider[tabNo].ToString();
                     }
 
                     switch (calcString)
@@ -89,7 +89,7 @@ namespace VibSlideRule
                         }
                     }
 
-                    calcString = (hz).ToString() + fixedSlider[tabNo].ToString();
+                    calcString = sliderNo.ToString() + fixedSlider[tabNo].ToString();
 
                     int lowestNotFixed = 3;
                     switch (calcString)
@@ -185,7 +185,7 @@ namespace VibSlideRule
 
                     if (radioButtonTrapezoid.Checked)
                     {
-                        switch (hz)
+                        switch (sliderNo)
                         {
                             case 0:
                                 double roundingTo = Math.Max(1, Math.Ceiling(Math.Log10(sliderCollection[2, 0].realValue * 1000)));
@@ -233,13 +233,13 @@ namespace VibSlideRule
 
                     }
                     
-                    if (currentFixedSlider[tb.index] < hz)
+                    if (currentFixedSlider[tb.index] < sliderNo)
                     {
-                        calcString = currentFixedSlider[tabNo].ToString() + hz.ToString();
+                        calcString = currentFixedSlider[tabNo].ToString() + sliderNo.ToString();
                     }
                     else
                     {
-                        calcString = hz.ToString() + currentFixedSlider[tabNo].ToString();
+                        calcString = sliderNo.ToString() + currentFixedSlider[tabNo].ToString();
                     }
                     switch (calcString)
                     {
@@ -339,13 +339,13 @@ namespace VibSlideRule
 
                     break;
                 case 3:
-                    if (currentFixedSlider[tb.index] < hz)
+                    if (currentFixedSlider[tb.index] < sliderNo)
                     {
-                        calcString = currentFixedSlider[tabNo].ToString() + hz.ToString();
+                        calcString = currentFixedSlider[tabNo].ToString() + sliderNo.ToString();
                     }
                     else
                     {
-                        calcString = hz.ToString() + currentFixedSlider[tabNo].ToString();
+                        calcString = sliderNo.ToString() + currentFixedSlider[tabNo].ToString();
                     }
                     switch (calcString)
                     {
@@ -409,13 +409,13 @@ namespace VibSlideRule
 
                     break;
                 case 4:
-                    if (currentFixedSlider[tb.index] < hz)
+                    if (currentFixedSlider[tb.index] < sliderNo)
                     {
-                        calcString = currentFixedSlider[tabNo].ToString() + hz.ToString();
+                        calcString = currentFixedSlider[tabNo].ToString() + sliderNo.ToString();
                     }
                     else
                     {
-                        calcString = hz.ToString() + currentFixedSlider[tabNo].ToString();
+                        calcString = sliderNo.ToString() + currentFixedSlider[tabNo].ToString();
                     }
                     switch (calcString)
                     {
@@ -462,13 +462,13 @@ namespace VibSlideRule
                     break;
                 case 5:
 
-                    if (currentFixedSlider[tb.index] < hz)
+                    if (currentFixedSlider[tb.index] < sliderNo)
                     {
-                        calcString = currentFixedSlider[tabNo].ToString() + hz.ToString();
+                        calcString = currentFixedSlider[tabNo].ToString() + sliderNo.ToString();
                     }
                     else
                     {
-                        calcString = hz.ToString() + currentFixedSlider[tabNo].ToString();
+                        calcString = sliderNo.ToString() + currentFixedSlider[tabNo].ToString();
                     }
                     switch (calcString)
                     {
@@ -514,21 +514,21 @@ namespace VibSlideRule
         {
             Slider tb = sender as Slider;
             int tabNo = tb.index;
-            int hz = tb.number;
+            int sliderNo = tb.number;
 
             if (fixedSlider[tabNo] == -1) //There is no slider fixed
             {
-                fixedSlider[tabNo] = hz;
+                fixedSlider[tabNo] = sliderNo;
             }
-            else if (fixedSlider[tabNo] == hz) //Clicked on the already fixed slider
+            else if (fixedSlider[tabNo] == sliderNo) //Clicked on the already fixed slider
             {
-                sliderCollection[tabNo, hz].UncheckFixed();
+                sliderCollection[tabNo, sliderNo].UncheckFixed();
                 fixedSlider[tabNo] = -1;
             }
             else
             {
                 sliderCollection[tabNo, fixedSlider[tabNo]].UncheckFixed();
-                fixedSlider[tabNo] = hz;
+                fixedSlider[tabNo] = sliderNo;
             }
         }
         private void RichTextBox1_LinkClicked(object sender, LinkClickedEventArgs e)
