@@ -617,13 +617,12 @@ namespace VibSlideRule
                 sliderTrailingEdge.Hide();
             }
 
-            EventArgs eh = new EventArgs();
-            this.Slider_trackBarValueChanged(sliderPulseWidth, eh);
+            this.Slider_trackBarValueChanged(sliderPulseWidth, EventArgs.Empty);
 
         }
         private void OpenHelpFile(object sender, EventArgs e)
         {
-            if (File.Exists(Convert.ToString(Application.StartupPath + "\\Manual-VibSlideRule.pdf")))
+            if (File.Exists(Application.StartupPath + "\\Manual-VibSlideRule.pdf"))
                 p = Process.Start(Application.StartupPath + "\\Manual-VibSlideRule.pdf");
             else
                 MessageBox.Show("Help file not found!");
@@ -656,32 +655,32 @@ namespace VibSlideRule
             // 96 = 100%
             if (Convert.ToInt32(g.DpiX) != 96)
             {
-                richTextBox1.Font = new System.Drawing.Font(richTextBox1.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
+                richTextBox1.Font = new System.Drawing.Font(richTextBox1.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
                 richTextBox1.Text = "www.vendor-site.example";
-                labelDate.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
-                labelTime.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
-                labelCALDAZA.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
-                ComboAccelerationUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
-                ComboVelocityUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
-                ComboDisplacementUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
-                dataGridViewPSD.ColumnHeadersDefaultCellStyle.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
-                buttonExport.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
-                buttonClear.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
-                buttonRestore.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
-                comboBoxPSDAccUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
-                comboBoxPSDVeloUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
-                comboBoxPSDDispUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
-                comboBoxPSDForceUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
-                comboBoxPSDMassUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
-                ComboPSDUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
-                ComboRMSUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
-                comboBoxPulseAccUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
-                comboBoxPulseVeloUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
-                comboForceUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
-                comboDistanceUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
-                comboMomentUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
-                ComboBoxGainType.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
-                ComboBoxErrorType.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * ((float)96 / g.DpiX));
+                labelDate.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
+                labelTime.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
+                labelCALDAZA.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
+                ComboAccelerationUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
+                ComboVelocityUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
+                ComboDisplacementUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
+                dataGridViewPSD.ColumnHeadersDefaultCellStyle.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
+                buttonExport.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
+                buttonClear.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
+                buttonRestore.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
+                comboBoxPSDAccUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
+                comboBoxPSDVeloUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
+                comboBoxPSDDispUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
+                comboBoxPSDForceUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
+                comboBoxPSDMassUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
+                ComboPSDUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
+                ComboRMSUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
+                comboBoxPulseAccUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
+                comboBoxPulseVeloUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
+                comboForceUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
+                comboDistanceUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
+                comboMomentUnit.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
+                ComboBoxGainType.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
+                ComboBoxErrorType.Font = new System.Drawing.Font(this.Font.FontFamily, this.Font.Size * (96 / g.DpiX));
                 if (Convert.ToInt32(g.DpiX) > 96)
                 {
                     this.Width = 1000;

@@ -33,8 +33,7 @@ namespace VibSlideRule
         /// </summary>
         private void RevisionHistoryToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Revision_history revisionHistory = new Revision_history(this);
-            revisionHistory.Show();
+            new Revision_history(this).Show();
         }
 
         /// <summary>
