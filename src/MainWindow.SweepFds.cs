@@ -417,7 +417,7 @@ namespace VibSlideRule
                 fdsMax *= 2.0;
             }
 
-            // Fix FDS Y minimum issue
+            // Keep the damage limits above zero for the logarithmic axis
             if (fdsMin <= 0 || double.IsInfinity(fdsMin) || double.IsNaN(fdsMin))
                 fdsMin = 1e-20;
 
@@ -427,7 +427,7 @@ namespace VibSlideRule
             area.AxisY.Minimum = Math.Pow(10, Math.Floor(Math.Log10(fdsMin)));
             area.AxisY.Maximum = Math.Pow(10, Math.Ceiling(Math.Log10(fdsMax)));
 
-            // Final safety
+            // Keep the Y axis limits above zero
             if (area.AxisY.Minimum <= 0) area.AxisY.Minimum = 1e-20;
             if (area.AxisY.Maximum <= 0) area.AxisY.Maximum = 1e-6;
             area.AxisX.Title = "Frequency (Hz)";
@@ -496,7 +496,7 @@ namespace VibSlideRule
         }
 
         /// <summary>
-        /// Update only when Q/T/b are edited by user (safe version, no recursion)
+        /// Update the FDS when Enter is pressed in the Q, T or b box
         /// </summary>
         private void TextBox_EnterKeyUpdate(object sender, KeyEventArgs e)
         {
