@@ -4,12 +4,9 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Data;
-using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using System.Resources;
 using System.IO;
-using MathNet.Numerics.Interpolation;
 
 
 namespace VibSlideRule

@@ -1,6 +1,4 @@
-using MathNet.Numerics;
 using System;
-using System.Drawing.Text;
 using System.Windows.Forms;
 
 namespace VibSlideRule
