@@ -56,13 +56,13 @@ namespace VibSlideRule
 
         private void DataGridViewPSD_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
-            DataGridView dataGridViewPSD = (DataGridView)sender; // the PSD or the FDS table, both show dtPSD
+            DataGridView grid = (DataGridView)sender; // the PSD or the FDS table, both show dtPSD
             double val = 1;
-            if (dataGridViewPSD.CurrentCell.EditedFormattedValue.ToString() != "" && dataGridViewPSD.CurrentCell.EditedFormattedValue != DBNull.Value)
+            if (grid.CurrentCell.EditedFormattedValue.ToString() != "" && grid.CurrentCell.EditedFormattedValue != DBNull.Value)
             {
                 try
                 {
-                    val = Convert.ToDouble(dataGridViewPSD.CurrentCell.EditedFormattedValue);
+                    val = Convert.ToDouble(grid.CurrentCell.EditedFormattedValue);
                     // Successfully converted the string
                 }
                 catch (System.FormatException)
@@ -70,20 +70,20 @@ namespace VibSlideRule
                     // Not a valid number
                     e.Cancel = true;
                     MessageBox.Show("Only positive numeric values are allowed!");
-                    (dataGridViewPSD.CurrentRow.DataBoundItem as DataRowView)?.Row.SetField(dataGridViewPSD.CurrentCell.ColumnIndex, dataGridViewPSD.CurrentCell.Value);
+                    (grid.CurrentRow.DataBoundItem as DataRowView)?.Row.SetField(grid.CurrentCell.ColumnIndex, grid.CurrentCell.Value);
                 }
 
                 if (val <= 0)
                 {
                     e.Cancel = true;
                     MessageBox.Show("Only positive values are allowed!");
-                    (dataGridViewPSD.CurrentRow.DataBoundItem as DataRowView)?.Row.SetField(dataGridViewPSD.CurrentCell.ColumnIndex, dataGridViewPSD.CurrentCell.Value);
+                    (grid.CurrentRow.DataBoundItem as DataRowView)?.Row.SetField(grid.CurrentCell.ColumnIndex, grid.CurrentCell.Value);
                 }
             }
-            else if (dataGridViewPSD.CurrentCell.ColumnIndex == 0)
+            else if (grid.CurrentCell.ColumnIndex == 0)
             {
                 // row is empty, delete
-                var toDelete = dataGridViewPSD.CurrentRow.DataBoundItem as DataRowView;
+                var toDelete = grid.CurrentRow.DataBoundItem as DataRowView;
                 if (toDelete != null)
                     toDelete.Delete();
             }
@@ -91,22 +91,22 @@ namespace VibSlideRule
 
         private void DataGridViewPSD_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
-            DataGridView dataGridViewPSD = (DataGridView)sender; // the PSD or the FDS table, both show dtPSD
-            if (dataGridViewPSD.CurrentCell.ColumnIndex == 0 && !dataGridViewPSD.CurrentRow.IsNewRow) //If entry in "Frequency" column
+            DataGridView grid = (DataGridView)sender; // the PSD or the FDS table, both show dtPSD
+            if (grid.CurrentCell.ColumnIndex == 0 && !grid.CurrentRow.IsNewRow) //If entry in "Frequency" column
             {
-                foreach (DataGridViewRow row in dataGridViewPSD.Rows)
+                foreach (DataGridViewRow row in grid.Rows)
                 {
-                    if (row != dataGridViewPSD.CurrentRow && Convert.ToDouble(dataGridViewPSD.CurrentCell.Value) == Convert.ToDouble(row.Cells[0].Value))
+                    if (row != grid.CurrentRow && Convert.ToDouble(grid.CurrentCell.Value) == Convert.ToDouble(row.Cells[0].Value))
                     {
-                        MessageBox.Show(String.Format("Frequency {0} is already defined", Convert.ToDouble(dataGridViewPSD.CurrentCell.Value)));
-                        dataGridViewPSD.CurrentCell.Value = (Convert.ToDouble(dataGridViewPSD.CurrentCell.Value) + 1);
+                        MessageBox.Show(String.Format("Frequency {0} is already defined", Convert.ToDouble(grid.CurrentCell.Value)));
+                        grid.CurrentCell.Value = (Convert.ToDouble(grid.CurrentCell.Value) + 1);
                         break;
                     }
                 }
 
-                if (dataGridViewPSD.CurrentRow.Cells[1].Value == DBNull.Value)
+                if (grid.CurrentRow.Cells[1].Value == DBNull.Value)
                 {
-                    dataGridViewPSD.CurrentRow.Cells[1].Value = 1;
+                    grid.CurrentRow.Cells[1].Value = 1;
                 }
             }
 
