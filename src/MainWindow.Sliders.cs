@@ -710,8 +710,8 @@ namespace VibSlideRule
 
         private void ComboPSDUnit_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            var b = sender as ComboBox;
-            switch (b.SelectedIndex)
+            var cb = sender as ComboBox;
+            switch (cb.SelectedIndex)
             {
                 case 0: sliderCollection[1, 2].SetLimits(0.00001, 10.0, 1 / G2); break;
                 case 1: sliderCollection[1, 2].SetLimits(0.001, 1000.0, 1); break;
@@ -720,8 +720,8 @@ namespace VibSlideRule
 
         private void ComboRMSUnit_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            var b = sender as ComboBox;
-            switch (b.SelectedIndex)
+            var cb = sender as ComboBox;
+            switch (cb.SelectedIndex)
             {
                 case 0: sliderCollection[1, 3].SetLimits(0.01, 1000.0, 1 / Gravity); break;
                 case 1: sliderCollection[1, 3].SetLimits(0.1, 10000.0, 1); break;
@@ -730,8 +730,8 @@ namespace VibSlideRule
 
         private void ComboBoxGainType_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            var b = sender as ComboBox;
-            switch (b.SelectedIndex)
+            var cb = sender as ComboBox;
+            switch (cb.SelectedIndex)
             {
                 case 0: sliderCollection[3, 3].SetLimits(-100, 100, 2, true); break;
                 case 1: sliderCollection[3, 3].SetLimits(-100, 100, 1, true); break;
@@ -740,8 +740,8 @@ namespace VibSlideRule
 
         private void ComboBoxErrorType_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            var b = sender as ComboBox;
-            switch (b.SelectedIndex)
+            var cb = sender as ComboBox;
+            switch (cb.SelectedIndex)
             {
                 case 0: sliderCollection[4, 3].SetLimits(-10, 10, 2, true); break;
                 case 1: sliderCollection[4, 3].SetLimits(-10, 10, 1, true); break;
@@ -825,12 +825,12 @@ namespace VibSlideRule
 
         private void ComboBoxPulseAccUnit_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            var b = sender as ComboBox;
-            if (b.SelectedIndex == 0)
+            var cb = sender as ComboBox;
+            if (cb.SelectedIndex == 0)
             {
                 sliderCollection[2, 1].SetLimits(0.001, 100000, 1);
             }
-            else if (b.SelectedIndex == 1)
+            else if (cb.SelectedIndex == 1)
             {
                 sliderCollection[2, 1].SetLimits(0.01, 10000, 1 / Gravity);
             }
@@ -838,12 +838,12 @@ namespace VibSlideRule
 
         private void ComboBoxPulseVeloUnit_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var b = sender as ComboBox;
-            if (b.SelectedIndex == 0)
+            var cb = sender as ComboBox;
+            if (cb.SelectedIndex == 0)
             {
                 sliderCollection[2, 2].SetLimits(0.01, 100, 1);
             }
-            else if (b.SelectedIndex == 1)
+            else if (cb.SelectedIndex == 1)
             {
                 sliderCollection[2, 2].SetLimits(1, 10000, MetersToInch);
             }
@@ -851,12 +851,12 @@ namespace VibSlideRule
 
         private void ComboForceUnit_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            var b = sender as ComboBox;
-            if (b.SelectedIndex == 0)
+            var cb = sender as ComboBox;
+            if (cb.SelectedIndex == 0)
             {
                 sliderCollection[5, 0].SetLimits(0.001, 100000, 1);
             }
-            else if (b.SelectedIndex == 1)
+            else if (cb.SelectedIndex == 1)
             {
                 sliderCollection[5, 0].SetLimits(0.001, 100000, 0.2248089430997105);
             }
