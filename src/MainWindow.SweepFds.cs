@@ -220,14 +220,14 @@ namespace VibSlideRule
             double sweepCyclesDouble;
             if (logarithmic)
             {
-                double sweepRateRad = sweepRateDouble / 60;
+                double sweepRatePerSecond = sweepRateDouble / 60;
 
                 //Check if a frequency is 0 to avoid log(0)
-                double startFrequency = Convert.ToDouble(this.numbersTextBoxFStop.Text) == 0 ? 0.00001 : Convert.ToDouble(this.numbersTextBoxFStop.Text);
-                double endFrequency = Convert.ToDouble(this.numbersTextBoxFStart.Text) == 0 ? 0.00001 : Convert.ToDouble(this.numbersTextBoxFStart.Text);
+                double stopFrequency = Convert.ToDouble(this.numbersTextBoxFStop.Text) == 0 ? 0.00001 : Convert.ToDouble(this.numbersTextBoxFStop.Text);
+                double startFrequency = Convert.ToDouble(this.numbersTextBoxFStart.Text) == 0 ? 0.00001 : Convert.ToDouble(this.numbersTextBoxFStart.Text);
 
-                sweepTimeDouble = Math.Abs(Math.Log(startFrequency / endFrequency, 2)) / sweepRateRad;
-                sweepCyclesDouble = (deltaFrequencyDouble / sweepRateRad) / Math.Log(2);
+                sweepTimeDouble = Math.Abs(Math.Log(stopFrequency / startFrequency, 2)) / sweepRatePerSecond;
+                sweepCyclesDouble = (deltaFrequencyDouble / sweepRatePerSecond) / Math.Log(2);
             }
             else
             {
