@@ -8,7 +8,7 @@ using System.Collections.Generic;
 namespace VibSlideRule
 {
     /// <summary>
-    /// Main Vibroslide Form contains DataGrid and plot sections
+    /// Main VibSlideRule Form contains DataGrid and plot sections
     /// </summary>
     public partial class MainWindow: Form
     {
@@ -61,7 +61,7 @@ namespace VibSlideRule
         #region Helper methods
 
         /// <summary>
-        /// Convert the time to a (1h2m3s) structure
+        /// Convert the time to a (hh:mm:ss) structure
         /// </summary>
         private string BuildTimeFormatString(double time)
         {
