@@ -208,9 +208,9 @@ namespace VibSlideRule
             bool logarithmic = this.radioButtonSweepTypeLog.Checked;
 
             //Convert the textboxes to their respective global values
-            if (!double.TryParse(this.numbersTextBoxSweepRate.Text, out double sweepRateDouble) || !double.TryParse(this.numbersTextBoxFStop.Text, out _) || !double.TryParse(this.numbersTextBoxFStart.Text, out _))
+            if (!double.TryParse(this.numbersTextBoxSweepRate.Text, out double sweepRateDouble) || !double.TryParse(this.numbersTextBoxFStop.Text, out double stopFrequencyDouble) || !double.TryParse(this.numbersTextBoxFStart.Text, out double startFrequencyDouble))
                 return;
-            double deltaFrequencyDouble = Math.Abs(Convert.ToDouble(this.numbersTextBoxFStop.Text) - Convert.ToDouble(this.numbersTextBoxFStart.Text));
+            double deltaFrequencyDouble = Math.Abs(stopFrequencyDouble - startFrequencyDouble);
 
             //This is required to avoid division by zero.
             if (ZeroStringSweep(logarithmic) || sweepRateDouble == 0)
@@ -223,16 +223,16 @@ namespace VibSlideRule
                 double sweepRatePerSecond = sweepRateDouble / 60;
 
                 //Check if a frequency is 0 to avoid log(0)
-                double stopFrequency = Convert.ToDouble(this.numbersTextBoxFStop.Text) == 0 ? 0.00001 : Convert.ToDouble(this.numbersTextBoxFStop.Text);
-                double startFrequency = Convert.ToDouble(this.numbersTextBoxFStart.Text) == 0 ? 0.00001 : Convert.ToDouble(this.numbersTextBoxFStart.Text);
+                double stopFrequency = stopFrequencyDouble == 0 ? 0.00001 : stopFrequencyDouble;
+                double startFrequency = startFrequencyDouble == 0 ? 0.00001 : startFrequencyDouble;
 
                 sweepTimeDouble = Math.Abs(Math.Log(stopFrequency / startFrequency, 2)) / sweepRatePerSecond;
                 sweepCyclesDouble = (deltaFrequencyDouble / sweepRatePerSecond) / Math.Log(2);
             }
             else
             {
-                sweepTimeDouble = (deltaFrequencyDouble / Convert.ToDouble(this.numbersTextBoxSweepRate.Text)) * 60;
-                sweepCyclesDouble = Math.Abs(Math.Pow(Convert.ToDouble(this.numbersTextBoxFStop.Text), 2) - Math.Pow(Convert.ToDouble(this.numbersTextBoxFStart.Text), 2)) * 30 / Convert.ToDouble(this.numbersTextBoxSweepRate.Text);
+                sweepTimeDouble = (deltaFrequencyDouble / sweepRateDouble) * 60;
+                sweepCyclesDouble = Math.Abs(Math.Pow(stopFrequencyDouble, 2) - Math.Pow(startFrequencyDouble, 2)) * 30 / sweepRateDouble;
             }
 
             //Write the duration and cycles in their respective textboxes (after their unit has been calculated).
