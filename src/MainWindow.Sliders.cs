@@ -7,9 +7,9 @@ namespace VibSlideRule
     {
         public void Slider_trackBarValueChanged(object sender, EventArgs e)
         {
-            Slider tb = sender as Slider;
-            int tabNo = tb.index;
-            int sliderNo = tb.number;
+            Slider slider = sender as Slider;
+            int tabNo = slider.index;
+            int sliderNo = slider.number;
             double pi2 = 2 * Math.PI;
 
             if (fixedSlider[tabNo] == sliderNo)
@@ -19,9 +19,9 @@ namespace VibSlideRule
             }
             currentFixedSlider[tabNo] = GetCurrentFixed(tabNo, sliderNo);
 
-            if (tb.number != lastSlider[tabNo])
+            if (slider.number != lastSlider[tabNo])
             {
-                if (secondToLastSlider[tabNo] != lastSlider[tabNo] && secondToLastSlider[tabNo] != tb.number)
+                if (secondToLastSlider[tabNo] != lastSlider[tabNo] && secondToLastSlider[tabNo] != slider.number)
                 {
                     thirdToLastSlider[tabNo] = secondToLastSlider[tabNo];
                 }
@@ -29,10 +29,10 @@ namespace VibSlideRule
                 lastSlider[tabNo] = sliderNo;
             }
 
-            switch (tb.index)
+            switch (slider.index)
             {
                 case 0:
-                    if (currentFixedSlider[tb.index] < sliderNo)
+                    if (currentFixedSlider[slider.index] < sliderNo)
                     {
                         calcString = currentFixedSlider[tabNo].ToString() + sliderNo.ToString();
                     }
@@ -77,11 +77,11 @@ namespace VibSlideRule
 
                     if (sliderCollection[1, 0].realValue > (sliderCollection[1, 1].realValue - 1))
                     {
-                        if (tb.number == 0)
+                        if (slider.number == 0)
                         {
                             sliderCollection[1, 1].SetValue(sliderCollection[1, 0].realValue + 1);
                         }
-                        else if (tb.number == 1)
+                        else if (slider.number == 1)
                         {
                             sliderCollection[1, 0].SetValue(sliderCollection[1, 1].realValue - 1);
                         }
@@ -96,18 +96,18 @@ namespace VibSlideRule
                         case "1-1":
                         case "01":
                         case "10":
-                            if (lastSlider[tb.index] > 1)
+                            if (lastSlider[slider.index] > 1)
                             {
-                                lowestNotFixed = lastSlider[tb.index];
+                                lowestNotFixed = lastSlider[slider.index];
                             }
                             else
-                            if (secondToLastSlider[tb.index] > 1)
+                            if (secondToLastSlider[slider.index] > 1)
                             {
-                                lowestNotFixed = secondToLastSlider[tb.index];
+                                lowestNotFixed = secondToLastSlider[slider.index];
                             }
                             else
                             {
-                                lowestNotFixed = thirdToLastSlider[tb.index];
+                                lowestNotFixed = thirdToLastSlider[slider.index];
                             }
                             if (lowestNotFixed == 2)
                                 lowestNotFixed = 3;
@@ -129,18 +129,18 @@ namespace VibSlideRule
                             break;
                         case "23":
                         case "32":
-                            if (lastSlider[tb.index] < 2)
+                            if (lastSlider[slider.index] < 2)
                             {
-                                lowestNotFixed = lastSlider[tb.index];
+                                lowestNotFixed = lastSlider[slider.index];
                             }
                             else
-                            if (secondToLastSlider[tb.index] < 2)
+                            if (secondToLastSlider[slider.index] < 2)
                             {
-                                lowestNotFixed = secondToLastSlider[tb.index];
+                                lowestNotFixed = secondToLastSlider[slider.index];
                             }
                             else
                             {
-                                lowestNotFixed = thirdToLastSlider[tb.index];
+                                lowestNotFixed = thirdToLastSlider[slider.index];
                             }
 
                             if (lowestNotFixed == 0)
@@ -231,7 +231,7 @@ namespace VibSlideRule
 
                     }
                     
-                    if (currentFixedSlider[tb.index] < sliderNo)
+                    if (currentFixedSlider[slider.index] < sliderNo)
                     {
                         calcString = currentFixedSlider[tabNo].ToString() + sliderNo.ToString();
                     }
@@ -337,7 +337,7 @@ namespace VibSlideRule
 
                     break;
                 case 3:
-                    if (currentFixedSlider[tb.index] < sliderNo)
+                    if (currentFixedSlider[slider.index] < sliderNo)
                     {
                         calcString = currentFixedSlider[tabNo].ToString() + sliderNo.ToString();
                     }
@@ -368,11 +368,11 @@ namespace VibSlideRule
                             sliderCollection[3, 2].SetValue(Math.Pow(10, (sliderCollection[3, 3].realValue / 10)));
                             break;
                         case "23":
-                            if (tb.number == 2)
+                            if (slider.number == 2)
                             {
                                 sliderCollection[3, 3].SetValue(10 * Math.Log10(sliderCollection[3, 2].realValue));
                             }
-                            else if (tb.number == 3)
+                            else if (slider.number == 3)
                             {
                                 sliderCollection[3, 2].SetValue(Math.Pow(10, (sliderCollection[3, 3].realValue / 10)));
                             }
@@ -407,7 +407,7 @@ namespace VibSlideRule
 
                     break;
                 case 4:
-                    if (currentFixedSlider[tb.index] < sliderNo)
+                    if (currentFixedSlider[slider.index] < sliderNo)
                     {
                         calcString = currentFixedSlider[tabNo].ToString() + sliderNo.ToString();
                     }
@@ -438,11 +438,11 @@ namespace VibSlideRule
                             sliderCollection[4, 2].SetValue((sliderCollection[4, 1].realValue - sliderCollection[4, 0].realValue) / sliderCollection[4, 0].realValue * 100);
                             break;
                         case "23":
-                            if (tb.number == 2)
+                            if (slider.number == 2)
                             {
                                 sliderCollection[4, 3].SetValue(10 * Math.Log10((sliderCollection[4, 2].realValue) / 100 + 1));
                             }
-                            else if (tb.number == 3)
+                            else if (slider.number == 3)
                             {
                                 sliderCollection[4, 2].SetValue((Math.Pow(10, (sliderCollection[4, 3].realValue / 10)) - 1) * 100);
                             }
@@ -460,7 +460,7 @@ namespace VibSlideRule
                     break;
                 case 5:
 
-                    if (currentFixedSlider[tb.index] < sliderNo)
+                    if (currentFixedSlider[slider.index] < sliderNo)
                     {
                         calcString = currentFixedSlider[tabNo].ToString() + sliderNo.ToString();
                     }
@@ -510,9 +510,9 @@ namespace VibSlideRule
         }
         public void Slider_ChangeFixed(object sender, EventArgs e)
         {
-            Slider tb = sender as Slider;
-            int tabNo = tb.index;
-            int sliderNo = tb.number;
+            Slider slider = sender as Slider;
+            int tabNo = slider.index;
+            int sliderNo = slider.number;
 
             if (fixedSlider[tabNo] == -1) //There is no slider fixed
             {
