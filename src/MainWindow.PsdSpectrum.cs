@@ -589,10 +589,10 @@ namespace VibSlideRule
 
         private void TextBoxMass_Enter(object sender, EventArgs e)
         {
-            TextBox currTB = sender as TextBox;
+            TextBox textBox = sender as TextBox;
             this.BeginInvoke((Action)(() =>
             {
-                currTB.SelectAll();
+                textBox.SelectAll();
             }));
         }
 
@@ -604,9 +604,9 @@ namespace VibSlideRule
                 sliderTrailingEdge.Show();
                 sliderLeadingEdge.SetValue(sliderCollection[2, 0].realValue / 4);
                 sliderTrailingEdge.SetValue(sliderCollection[2, 0].realValue / 4);
-                double pw_range = Math.Max(1, Math.Ceiling(Math.Log10(sliderCollection[2, 0].realValue * 1000)));
-                sliderLeadingEdge.SetLimits(0.1, Math.Pow(10, pw_range), 1000, false);
-                sliderTrailingEdge.SetLimits(0.1, Math.Pow(10, pw_range), 1000, false);
+                double pulseWidthDecades = Math.Max(1, Math.Ceiling(Math.Log10(sliderCollection[2, 0].realValue * 1000)));
+                sliderLeadingEdge.SetLimits(0.1, Math.Pow(10, pulseWidthDecades), 1000, false);
+                sliderTrailingEdge.SetLimits(0.1, Math.Pow(10, pulseWidthDecades), 1000, false);
             }
             else if (!radioButtonTrapezoid.Checked)
             {

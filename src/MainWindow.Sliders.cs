@@ -186,9 +186,9 @@ namespace VibSlideRule
                         switch (sliderNo)
                         {
                             case 0:
-                                double roundingTo = Math.Max(1, Math.Ceiling(Math.Log10(sliderCollection[2, 0].realValue * 1000)));
-                                sliderLeadingEdge.SetLimits(0.1, Math.Pow(10, roundingTo), 1000);
-                                sliderTrailingEdge.SetLimits(0.1, Math.Pow(10, roundingTo), 1000);
+                                double pulseWidthDecades = Math.Max(1, Math.Ceiling(Math.Log10(sliderCollection[2, 0].realValue * 1000)));
+                                sliderLeadingEdge.SetLimits(0.1, Math.Pow(10, pulseWidthDecades), 1000);
+                                sliderTrailingEdge.SetLimits(0.1, Math.Pow(10, pulseWidthDecades), 1000);
                                 if(sliderCollection[2, 0].realValue>0)
                                 {
                                     while (sliderLeadingEdge.realValue + sliderTrailingEdge.realValue > sliderCollection[2, 0].realValue)
@@ -305,10 +305,10 @@ namespace VibSlideRule
                                 {
                                     if (sliderLeadingEdge.realValue > 0 && sliderTrailingEdge.realValue > 0)
                                     {
-                                        double leadingratio = sliderLeadingEdge.realValue / (sliderLeadingEdge.realValue + sliderTrailingEdge.realValue);
+                                        double leadingRatio = sliderLeadingEdge.realValue / (sliderLeadingEdge.realValue + sliderTrailingEdge.realValue);
                                         sliderCollection[2, 0].SetValue(sliderCollection[2, 2].realValue / sliderCollection[2, 1].realValue * 2);
-                                        sliderLeadingEdge.SetValue(sliderCollection[2, 0].realValue * leadingratio);
-                                        sliderTrailingEdge.SetValue(sliderCollection[2, 0].realValue * (1 - leadingratio));
+                                        sliderLeadingEdge.SetValue(sliderCollection[2, 0].realValue * leadingRatio);
+                                        sliderTrailingEdge.SetValue(sliderCollection[2, 0].realValue * (1 - leadingRatio));
                                     }
                                     else
                                     {
@@ -770,9 +770,9 @@ namespace VibSlideRule
 
         private void TabControlMain_SelectedIndexChanged(object sender, EventArgs e)
         {
-            TabControl obj = sender as TabControl;
+            TabControl tabControl = sender as TabControl;
             int index = -1;
-            switch (obj.SelectedIndex)
+            switch (tabControl.SelectedIndex)
             {
                 case 0:
                     index = 0;
